@@ -1,0 +1,17 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class OffsetAnimationDuckling : MonoBehaviour {
+
+	public void Start()
+	{
+		// Starts 5 seconds into the clip, matching the duck path's offset.
+		animation["Take 0010"].time = 5f;
+	}
+
+	public void Main()
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class OffsetAnimationPato : MonoBehaviour {
+
+	public void Start()
+	{
+		// Starting the idle clip 10 seconds in desynchronises the duck from the rest.
+		animation["idle"].time = 10f;
+	}
+
+	public void Main()
+	{
+	}
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+
+/// <summary>
+/// Copies isEnabled to the renderer every frame. SetDustVis only stores the flag.
+/// </summary>
+public class dustPartVis : MonoBehaviour {
+
+	public bool isEnabled = false; 
+	
+	
+	// Update is called once per frame
+	void Update () {
+	
+		
+		if(isEnabled == true){
+			
+			renderer.enabled = true;
+		
+		}else{
+			
+			
+			renderer.enabled = false;
+		}
+	}
+	
+	#region TOGGLE RIGHT CLICK
+		 public void SetDustVis (bool opt)
+    	{
+       	 isEnabled = opt;
+    	}
+    #endregion
+	
+}

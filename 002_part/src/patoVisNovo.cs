@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class patoVisNovo : MonoBehaviour {
+
+	public bool isEnabled = false; 
+	
+	
+	// Update is called once per frame
+	void Update () {
+	
+		
+		if(isEnabled == true){
+			
+			renderer.enabled = true;
+		
+		}else{
+			
+			
+			renderer.enabled = false;
+		}
+	}
+	
+	#region TOGGLE RIGHT CLICK
+		 public void SetPatoVis (bool opt)
+    	{
+       	 isEnabled = opt;
+    	}
+    #endregion
+	
+}
