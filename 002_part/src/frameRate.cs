@@ -25,9 +25,9 @@ public class frameRate : MonoBehaviour {
 	/// The target is reapplied every physics step, not only when val changes.
 	/// </summary>
 	public void FixedUpdate () {
-		// "100" gives 1, "200" gives 200, and "300" gives -1, the platform default. Any other
+		// "100" gives 100, "200" gives 200, and "300" gives -1, the platform default. Any other
 		// string keeps the previous rate.
-		if (val == "100") rate = 1;
+		if (val == "100") rate = 100;
 		if (val == "200") rate = 200;
 		if (val == "300") rate = -1;
 		

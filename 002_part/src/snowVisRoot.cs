@@ -13,8 +13,8 @@ public class snowVisRoot : MonoBehaviour {
 				
 		bool isSnowVis;
 					
-			// "spring" shows the snow. Every other value hides it.
-			if(snowVisCheckBoxVal == "spring"){isSnowVis = true;}else{isSnowVis = false;};
+			// Only "true" shows the snow. Every other value hides it.
+			if(snowVisCheckBoxVal == "true"){isSnowVis = true;}else{isSnowVis = false;};
 	
 		 snow.GetComponent<snowVis>().SetSnowVis(isSnowVis); 
 	
