@@ -94,8 +94,8 @@ public class Scene
 	// Calls that method on every enabled script of the scene that has it, as the engine does.
 	static void CallAll(string method)
 	{
-		foreach (GameObject o in GameObject.all.ToArray())
-			foreach (Component c in o.components.ToArray())
+		foreach (GameObject o in GameObject.all)
+			foreach (Component c in o.components)
 				if (c is MonoBehaviour script && script.enabled)
 					script.GetType().GetMethod(method, AnyInstance, Type.EmptyTypes)?.Invoke(script, null);
 	}
@@ -150,8 +150,10 @@ public class Scene
 			if (c is MonoBehaviour || !(c is Behaviour b))
 				continue;
 			string part = c.GetType().Name + (b.enabled ? " on" : " off");
-			if (c is Renderer r)
-				part += " _MainTex " + (r.sharedMaterial.GetTexture("_MainTex") ? r.sharedMaterial.GetTexture("_MainTex").name : "none");
+			if (c is Renderer r) {
+				Texture texture = r.sharedMaterial.GetTexture("_MainTex");
+				part += " _MainTex " + (texture ? texture.name : "none");
+			}
 			if (c is Animation a)
 				foreach (AnimationState state in a)
 					part += " '" + state.name + "' time " + state.time.ToString("0.00", CultureInfo.InvariantCulture);
