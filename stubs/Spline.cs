@@ -26,11 +26,16 @@ public class Spline : MonoBehaviour
 	public Vector3 GetShortestConnection(Vector3 point, int iterations)
 	{
 		float start = 0f, end = 1f, best = 0f;
+		float bestDistance = (GetPositionOnSpline(best) - point).magnitude;
 		for (int i = 0; i < iterations; i++) {
 			float step = (end - start) / (4 * nodes.Length);
-			for (float t = start; t <= end; t += step)
-				if ((GetPositionOnSpline(t) - point).magnitude < (GetPositionOnSpline(best) - point).magnitude)
+			for (float t = start; t <= end; t += step) {
+				float distance = (GetPositionOnSpline(t) - point).magnitude;
+				if (distance < bestDistance) {
 					best = t;
+					bestDistance = distance;
+				}
+			}
 			start = Mathf.Clamp(best - step, 0f, 1f);
 			end = Mathf.Clamp(best + step, 0f, 1f);
 		}
