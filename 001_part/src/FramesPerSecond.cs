@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -38,7 +37,7 @@ public class FramesPerSecond : MonoBehaviour {
 		// Once the interval runs out, shows the mean rate over those frames, e.g. 1500 / 30 =
 		// 50.00, then starts a new interval.
 		if (!(timeleft > 0f)) {
-			guiText.text = RuntimeServices.op_Addition(string.Empty, (accum / (float)frames).ToString("f2"));
+			guiText.text = (accum / frames).ToString("f2");
 			timeleft = updateInterval;
 			accum = 0f;
 			frames = 0;
