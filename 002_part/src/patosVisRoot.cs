@@ -17,12 +17,12 @@ public Texture2D femaleTex;
 		// their previous values, which are null before any recognised call.
 		bool isMalePatoVisible = true;
 		bool isFemalePatoVisible = true;
-		bool isDuckilingVisible = true;
+		bool isDucklingVisible = true;
 
 		if(PatosVisCheckBoxVal == "none"){
 			isMalePatoVisible = false;
 			isFemalePatoVisible = false;
-			isDuckilingVisible = false;
+			isDucklingVisible = false;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -30,7 +30,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "male"){
 			isMalePatoVisible = true;
 			isFemalePatoVisible = false;
-			isDuckilingVisible = false;
+			isDucklingVisible = false;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -39,7 +39,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "males"){
 			isMalePatoVisible = true;
 			isFemalePatoVisible = true;
-			isDuckilingVisible = false;
+			isDucklingVisible = false;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("male_clr");
@@ -48,7 +48,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "female"){
 			isMalePatoVisible = false;
 			isFemalePatoVisible = true;
-			isDuckilingVisible = false;
+			isDucklingVisible = false;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -56,7 +56,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "females"){
 			isMalePatoVisible = true;
 			isFemalePatoVisible = true;
-			isDuckilingVisible = false;
+			isDucklingVisible = false;
 			
 			maleTex = (Texture2D)Resources.Load("female_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -64,7 +64,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "ducklings"){
 			isMalePatoVisible = false;
 			isFemalePatoVisible = false;
-			isDuckilingVisible = true;
+			isDucklingVisible = true;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -72,7 +72,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "couple"){
 			isMalePatoVisible = true;
 			isFemalePatoVisible = true;
-			isDuckilingVisible = false;
+			isDucklingVisible = false;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -80,7 +80,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "femaleDucklings"){
 			isMalePatoVisible = false;
 			isFemalePatoVisible = true;
-			isDuckilingVisible = true;
+			isDucklingVisible = true;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -88,7 +88,7 @@ public Texture2D femaleTex;
 		if(PatosVisCheckBoxVal == "coupleDucklings"){
 			isMalePatoVisible = true;
 			isFemalePatoVisible = true;
-			isDuckilingVisible = true;
+			isDucklingVisible = true;
 			
 			maleTex = (Texture2D)Resources.Load("male_clr");
 			femaleTex = (Texture2D)Resources.Load("female_clr");
@@ -98,9 +98,9 @@ public Texture2D femaleTex;
 		GameObject.Find("pato1").GetComponent<patoVisNovo>().SetPatoVis(isMalePatoVisible);
 		GameObject.Find("pato2").GetComponent<patoVisNovo>().SetPatoVis(isFemalePatoVisible);
 		
-		GameObject.Find("Duckling_1").GetComponent<patoVisNovo>().SetPatoVis(isDuckilingVisible);
-		GameObject.Find("Duckling_2").GetComponent<patoVisNovo>().SetPatoVis(isDuckilingVisible);
-		GameObject.Find("Duckling_3").GetComponent<patoVisNovo>().SetPatoVis(isDuckilingVisible);
+		GameObject.Find("Duckling_1").GetComponent<patoVisNovo>().SetPatoVis(isDucklingVisible);
+		GameObject.Find("Duckling_2").GetComponent<patoVisNovo>().SetPatoVis(isDucklingVisible);
+		GameObject.Find("Duckling_3").GetComponent<patoVisNovo>().SetPatoVis(isDucklingVisible);
 
 		// sharedMaterial is changed, so any other renderer using the same material gets the
 		// texture too.
