@@ -84,10 +84,8 @@ public class Scene
 
 	static GameObject Animated(string name, string clip, params Type[] components)
 	{
-		GameObject o = Make(name, typeof(Animation));
+		GameObject o = Make(name, [typeof(Animation), .. components]);
 		o.GetComponent<Animation>().AddClip(clip);
-		foreach (Type type in components)
-			o.AddComponent(type);
 		return o;
 	}
 
